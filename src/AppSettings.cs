@@ -1,4 +1,3 @@
-using Module1 = global::Module1;
 
 
 namespace Obsalin

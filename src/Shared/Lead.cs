@@ -1,0 +1,9 @@
+/*
+ * One collected result of a run; AppSession.Results and SetData hold a list of them.
+ */
+namespace Obsalin.Shared
+{
+    public class Lead
+    {
+    }
+}
